@@ -117,7 +117,7 @@ namespace ZentaTro
                      PostDetails.IsColour, true, _filePathName, Convert.ToBase64String(content), out cost, out haveEnoughTokens, out ss);
 
                 // On failure the Post button stays enabled, so the user can retry.
-                if (ss.Status != ServiceResult.Success)
+                if (ss.Status != ServiceStatusType.Success)
                 {
                     lblPostMessage.Text = ss.ErrorMessage;
                     lblPostMessage.Visible = true;
