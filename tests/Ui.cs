@@ -35,6 +35,16 @@ static class Ui
                 .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
     }
 
+    public static void FillRegistration(Control screen, string email, string password, string confirm)
+    {
+        Type(screen, "txtFirstName", "Ada");
+        Type(screen, "txtLastName", "Lovelace");
+        Type(screen, "txtEmailAddress", email);
+        Type(screen, "txtPassword", password);
+        Type(screen, "txtPasswordConfirm", confirm);
+        Find<CheckBox>(screen, "chkTC").Checked = true;
+    }
+
     public static string Error(Control screen, string errorProvider, string name)
     {
         return ((ErrorProvider)screen.GetType().GetField(errorProvider, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen))
