@@ -52,7 +52,7 @@ static class Ui
     }
 
     /// <summary>
-    /// A new account with the given credit, behind the module's licence check.
+    /// A new account on the stand-in service, with the given credit.
     /// </summary>
     public static string NewAccount(decimal tokens)
     {
