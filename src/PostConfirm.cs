@@ -64,8 +64,14 @@ namespace ZentaTro
             
             FileStream fileStream = new FileStream(_filePathName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             
-            doc = new Aspose.Words.Document(fileStream);
-            fileStream.Close();
+            try
+            {
+                doc = new Aspose.Words.Document(fileStream);
+            }
+            finally
+            {
+                fileStream.Close();
+            }
             // The PDF is rendered once, here, from the file on disk. The click handler uploads
             // these bytes, not Word's current contents, so edits made after this point would not
             // be sent.
