@@ -161,7 +161,7 @@ namespace ZentaTro
                 var strErrorKey = (new Random().NextDouble() * 100000d).ToString();
                 lstTagsForGivenError.Add("Key: " + strErrorKey);
                 lstTagsForGivenError.Add("UserName: " + txtEmailAddress.Text);
-                AddinModule._raygunClient.Send(ex, (System.Collections.Generic.IList<string>) lstTagsForGivenError);
+                AddinModule._raygunClient.Send(ex, lstTagsForGivenError);
                 MessageBox.Show("A technical error occurred (" + strErrorKey + ") - " + ex.Message);
             }
 
