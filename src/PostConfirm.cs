@@ -78,7 +78,7 @@ namespace ZentaTro
             doc.Save(DocumentStream, SaveFormat.Pdf);
             
             var svc = new SnappyService.SnappyService();
-            var ss = new ServiceStatus();
+            ServiceStatus ss;
 
             // The page count quoted here is the same one sent in PostLetter.
             var quote = svc.GetQuote(_emailAddress, _password, PostDetails.ToCountryCode, doc.PageCount, true, PostDetails.IsColour, true, out ss);                    
@@ -111,7 +111,7 @@ namespace ZentaTro
                 }
 
                 var svc = new SnappyService.SnappyService();
-                var ss = new ServiceStatus();
+                ServiceStatus ss;
 
                 lblPostMessage.Visible = false;
                 decimal cost;

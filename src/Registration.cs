@@ -135,7 +135,7 @@ namespace ZentaTro
                 }
 
                 var service = new SnappyService.SnappyService();
-                var status = new ServiceStatus();
+                ServiceStatus status;
                 // The returned user is used only when the status reports success.
                 var validatedUser = service.Register(txtEmailAddress.Text, txtPassword.Text, string.Empty,
                     txtFirstName.Text, txtLastName.Text, out status);
